@@ -9,20 +9,23 @@ Scene.Load();
 Console.WriteLine(Scene.State());
 for (string line; (line = Console.ReadLine()) != null; )
 {
-	var words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-	if (words.Length is 2 or 3 && words[0] == "tap" && GameObject.Find(words[1]) == null)
+	switch (line.Split(' ', StringSplitOptions.RemoveEmptyEntries))
 	{
-		Console.WriteLine($"no object named {words[1]}");
-		continue;
-	}
-	if (words.Length == 2 && words[0] == "tap" || words.Length == 3 && words[0] == "tap" && words[2] == "ui")
-		Scene.Tap(words[1], words.Length == 3);
-	else if (words.Length == 2 && words[0] == "wait" && decimal.TryParse(words[1], NumberStyles.Number, CultureInfo.InvariantCulture, out var seconds))
-		Scene.Wait(seconds);
-	else
-	{
-		Console.WriteLine("commands: tap NAME, tap NAME ui, wait SECONDS");
-		continue;
+		case ["tap", var name, ..] when GameObject.Find(name) == null:
+			Console.WriteLine($"no object named {name}");
+			continue;
+		case ["tap", var name]:
+			Scene.Tap(name);
+			break;
+		case ["tap", var name, "ui"]:
+			Scene.Tap(name, ui: true);
+			break;
+		case ["wait", var text] when decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out var seconds):
+			Scene.Wait(seconds);
+			break;
+		default:
+			Console.WriteLine("commands: tap NAME, tap NAME ui, wait SECONDS");
+			continue;
 	}
 	Console.WriteLine(Scene.State());
 }

@@ -33,9 +33,9 @@ namespace UnityEngine
 		public static void Advance(decimal seconds)
 		{
 			time += seconds;
-			for (var due = pending.Where(c => c.due <= time).ToList(); due.Count > 0; due = pending.Where(c => c.due <= time).ToList())
+			while (pending.Count > 0 && pending.Min(c => c.due) <= time)
 			{
-				var call = due.OrderBy(c => c.due).First();
+				var call = pending.OrderBy(c => c.due).First();
 				pending.Remove(call);
 				GameObject.Call(call.target, call.methodName);
 			}
