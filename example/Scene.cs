@@ -10,7 +10,7 @@ using UnityEngine.UI;
 public static class Scene
 {
 	/// <summary>The length of one frame, in seconds.</summary>
-	const decimal frame = 0.02m;
+	public const decimal frame = 0.02m;
 
 	/// <summary>Builds the scene in an empty world and calls Start on every script.</summary>
 	public static SpriteChanger Load()

@@ -12,7 +12,6 @@ using Xunit;
 /// <summary>The game's jobs, played through the scene that the start builds, as the program plays it.</summary>
 public class GameTests
 {
-	const decimal frame = 0.02m;
 	readonly StringWriter output = new StringWriter();
 	readonly SpriteChanger spriteChanger;
 
@@ -33,9 +32,9 @@ public class GameTests
 		return lines;
 	}
 
-	void ChooseRed()
+	static void Choose(string starter = "RedStarter")
 	{
-		Scene.Tap("RedStarter");
+		Scene.Tap(starter);
 		Scene.Wait(2.1m);
 	}
 
@@ -58,23 +57,23 @@ public class GameTests
 		Assert.Equal(animations.Split('|'), Printed(": animation"));
 		Assert.Equal("(5, 5, 5)", Scale("blanksprite"));
 
-		Scene.Wait((decimal)hideDelay - frame);
+		Scene.Wait((decimal)hideDelay - Scene.frame);
 		Assert.Equal("(1, 1, 1)", Scale(starter));
 		Assert.Equal("(20, 20, -5)", Position("dough"));
-		Scene.Wait(frame);
+		Scene.Wait(Scene.frame);
 		Assert.Equal("(0, 0, 0)", Scale(starter));
 		Assert.Equal(doughPosition, Position("dough"));
 
-		Scene.Wait((decimal)(coverDelay - hideDelay) - frame);
+		Scene.Wait((decimal)(coverDelay - hideDelay) - Scene.frame);
 		Assert.Equal("(5, 5, 5)", Scale("blanksprite"));
-		Scene.Wait(frame);
+		Scene.Wait(Scene.frame);
 		Assert.Equal("(0, 0, 0)", Scale("blanksprite"));
 	}
 
 	[Fact]
 	public void ShapingAToyShowsEachFrameThenCountsIt()
 	{
-		ChooseRed();
+		Choose();
 		Printed("");
 		for (int frameNumber = 2; frameNumber <= 13; frameNumber++)
 		{
@@ -92,7 +91,7 @@ public class GameTests
 		Assert.Single(printed, line => line.StartsWith("ad: interstitial"));
 		Scene.Tap("dough");
 		Assert.Equal("ninjaturtle1", Sprite());
-		Scene.Wait(frame);
+		Scene.Wait(Scene.frame);
 		Assert.Equal("Toys collected: 1", spriteChanger.scoreText.text);
 	}
 
@@ -102,8 +101,7 @@ public class GameTests
 	[InlineData("GreenStarter", "dogfive15")]
 	public void FinishingASetGoesBackToTheStarters(string starter, string lastFrame)
 	{
-		Scene.Tap(starter);
-		Scene.Wait(2.1m);
+		Choose(starter);
 		Printed("");
 		while (Position("dough") != "(20, 20, -5)" && spriteChanger.k < 100) Scene.Tap("dough");
 
@@ -114,7 +112,7 @@ public class GameTests
 		Assert.Equal(new[] { "RedStarter: animation AnimationRedComeback", "GreenStarter: animation AnimationGreenComeback" }, Printed(": animation").Where(l => l.Contains("Comeback")));
 
 		Scene.Wait(3m);
-		ChooseRed();
+		Choose();
 		Scene.Tap("dough");
 		Assert.Equal("bird2", Sprite());
 	}
@@ -127,7 +125,7 @@ public class GameTests
 	[InlineData(5, "blanksprite: sound whoa5")]
 	public void EachCheerRollPlaysItsOwnClip(int roll, string sound)
 	{
-		ChooseRed();
+		Choose();
 		TapDough(12);
 		Printed("");
 		spriteChanger.whoaeffectinteger = roll;
@@ -141,7 +139,7 @@ public class GameTests
 		var rolls = new HashSet<int>();
 		for (int i = 0; i < 500; i++)
 		{
-			Scene.Wait(frame);
+			Scene.Wait(Scene.frame);
 			rolls.Add(spriteChanger.whoaeffectinteger);
 		}
 		Assert.Equal(new[] { 1, 2, 3, 4, 5 }, rolls.OrderBy(r => r));
@@ -151,7 +149,7 @@ public class GameTests
 	public void AFinishedToyShowsAReadyInterstitialElseLoadsOne()
 	{
 		Assert.True(Admob.Instance().isInterstitialReady());
-		ChooseRed();
+		Choose();
 		TapDough(13 + 1 + 17 + 1 + 13);
 		var ads = Printed("ad: interstitial").Select(l => l.Split(' ').Last());
 		Assert.Equal(new[] { "loaded", "shown", "loaded", "shown" }, ads);
@@ -190,9 +188,9 @@ public class GameTests
 	public void TheCoverIsHiddenHalfASecondAfterLoad()
 	{
 		Assert.Equal("(5, 5, 5)", Scale("blanksprite"));
-		Scene.Wait(0.5m - frame);
+		Scene.Wait(0.5m - Scene.frame);
 		Assert.Equal("(5, 5, 5)", Scale("blanksprite"));
-		Scene.Wait(frame);
+		Scene.Wait(Scene.frame);
 		Assert.Equal("(0, 0, 0)", Scale("blanksprite"));
 	}
 }
