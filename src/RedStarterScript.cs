@@ -23,6 +23,7 @@ public class RedStarterScript : MonoBehaviour
         {
             GameObject.Find("dough").transform.localScale = new Vector3(1f, 1f, 1f);
             RedIntroAnim();
+            _spritechangerscript.SpriteToRed();
             _spritechangerscript.rngsus = 1;
             _bluescript.BlueOutroAnim();
             _greenscript.GreenOutroAnim();

@@ -674,6 +674,12 @@ public class SpriteChanger : MonoBehaviour {
 		spriteRenderer.sprite = greenstarter;
 	}
 
+	// The red set has no starter sprite of its own, so it opens on its first frame.
+	public void SpriteToRed ()
+	{
+		spriteRenderer.sprite = bird1;
+	}
+
 //=========================
 //TOYS
 //=========================

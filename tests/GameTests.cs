@@ -113,6 +113,7 @@ public class GameTests
 
 		Scene.Wait(3m);
 		Choose();
+		Assert.Equal("bird1", Sprite());
 		Scene.Tap("dough");
 		Assert.Equal("bird2", Sprite());
 	}
