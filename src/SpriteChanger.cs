@@ -563,18 +563,13 @@ public class SpriteChanger : MonoBehaviour {
 	/// </summary>
 	public void GoToSelectionScreen ()
 	{
-		var dough = GameObject.Find("dough");
-		var blueStarter = GameObject.Find("BlueStarter");
-		var greenStarter = GameObject.Find("GreenStarter");
-		var redStarter = GameObject.Find("RedStarter");
-		//==========================
-		dough.transform.position = new UnityEngine.Vector3 (20f, 20f, -5f);
-		blueStarter.transform.localScale = new UnityEngine.Vector3(1, 1, 1);
-		greenStarter.transform.localScale = new UnityEngine.Vector3(1, 1, 1);
-		redStarter.transform.localScale = new UnityEngine.Vector3(1, 1, 1);
+		GameObject.Find("dough").transform.position = new UnityEngine.Vector3 (20f, 20f, -5f);
+		GameObject.Find("BlueStarter").transform.localScale = new UnityEngine.Vector3(1, 1, 1);
+		GameObject.Find("GreenStarter").transform.localScale = new UnityEngine.Vector3(1, 1, 1);
+		GameObject.Find("RedStarter").transform.localScale = new UnityEngine.Vector3(1, 1, 1);
 		// Only the blue starter is repositioned here. Red and green are handled by their own
 		// comeback animations below.
-		blueStarter.transform.position = new UnityEngine.Vector3 (-0.03f, -0.52f, -5);
+		GameObject.Find("BlueStarter").transform.position = new UnityEngine.Vector3 (-0.03f, -0.52f, -5);
 
 		_redstarterscript.RedComebackAnim ();
 		_greenstarterscript.GreenComebackAnim ();
