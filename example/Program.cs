@@ -1,4 +1,4 @@
-// The start: loads the scene and plays the engine's part from commands typed on standard input,
+// Runs the game: loads the scene and plays the engine's part from commands typed on standard input,
 // one a line: "tap NAME", "tap NAME ui" (the touch lands on a UI element), "wait SECONDS".
 // After each command it prints one line of state.
 using System;

@@ -9,7 +9,7 @@ using Xunit;
 // The stand-ins keep one world, so the tests run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-/// <summary>The game's jobs, played through the scene that the start builds, as the program plays it.</summary>
+/// <summary>The game, played through the scene that example/ builds, as the program plays it.</summary>
 public class GameTests
 {
 	readonly StringWriter output = new StringWriter();
